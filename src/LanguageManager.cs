@@ -775,7 +775,7 @@ public class LanguageManager : MonoBehaviour {
 		if(Application.loadedLevelName =="menu") 
 			FindObjectOfType<MainMenu>().onStart();
 		if(Application.loadedLevelName =="shop") 
-			FindObjectOfType<shop>().ShowShop();
+			FindObjectOfType<ShopScreen>().ShowShop();
 		if(Application.loadedLevelName =="start") 
 			FindObjectOfType<start>().onStart();
 	}

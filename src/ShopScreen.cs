@@ -6,6 +6,7 @@ using System;
 public struct Lang
 {
     public string[,,] Words;
+    public string[,,] w { get { return Words; } set { Words = value; } }
 }
 
 public class ShopScreen : MonoBehaviour

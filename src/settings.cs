@@ -85,7 +85,7 @@ public class settings : MonoBehaviour
         }
         var context = GameObject.Find("Dropdown").GetComponent<TMP_Dropdown>();
         Global.LANGUAGE = context.value+1;
-        Global.KARMA = languageManager.Texts.Words[Global.LANGUAGE, 6, 11];
+        Global.KARMA = languageManager.Texts.Words[Global.LANGUAGE, 6, 8 + Global.KARMA_VAL_INT];
         if (Global.Firebase == 1)
         {
             Firebase.Analytics.FirebaseAnalytics.LogEvent("LANGUAGE", "LANGUAGE", Global.LANGUAGE);

@@ -147,7 +147,7 @@ namespace TMPro.Examples
 
                         // Setup the Matrix for the scale
                         float scaleMod = Random.Range(0.95f, 1.05f);
-                        Matrix4x4 matrix = Matrix4x4.TRS(Vector3.one, Quaternion.identity, Vector3.one * scaleMod);
+                        Matrix4x4 matrix = Matrix4x4.TRS(Vector3.zero, Quaternion.identity, Vector3.one * scaleMod);
 
                         // Setting up the scale of each character
                         copyOfVertices[materialIndex][vertexIndex + 0] = matrix.MultiplyPoint3x4(copyOfVertices[materialIndex][vertexIndex + 0]);
@@ -172,7 +172,7 @@ namespace TMPro.Examples
                         copyOfVertices[materialIndex][vertexIndex + 3] -= lineStart;
 
                         //Set the matrix for the tilt
-                        matrix = Matrix4x4.TRS(Vector3.one, tilt, Vector3.one);
+                        matrix = Matrix4x4.TRS(Vector3.zero, tilt, Vector3.one);
 
                         // Setting up the angle for each character
                         copyOfVertices[materialIndex][vertexIndex + 0] = matrix.MultiplyPoint3x4(copyOfVertices[materialIndex][vertexIndex + 0]);
