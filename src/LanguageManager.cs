@@ -793,7 +793,7 @@ public class LanguageManager : MonoBehaviour {
 					// Cells whose Russian text ends in "$" are prices and are skipped, because
 					// they may be left unset in other languages. The test reads only the last
 					// character, so any Russian text ending in "$" is treated as a price too.
-					if (Texts.w [2, x, y] != null && Texts.w [i, x, y] == null && (Texts.w [2, x, y].Substring(Texts.w [2, x, y].Length-1,1))!="$")
+					if (!string.IsNullOrEmpty(Texts.w [2, x, y]) && Texts.w [i, x, y] == null && (Texts.w [2, x, y].Substring(Texts.w [2, x, y].Length-1,1))!="$")
 						print(i+"  ,"+x+"  ,"+y+"   :"+Texts.w [2, x, y]);
 				}
 			}
