@@ -55,7 +55,7 @@ public static class Scenes
         var newGame = Btn("btn_new_game", null, m.btnNewGame);
         Ugui("btn_new_game_txt", newGame);
         Ugui("btn_new_game_txt_bl", newGame);
-        Tmp("btn_dis_ads_txt", Btn("btn_dis_ads", null, m.btnDisAds));
+        Tmp("btn_dis_ads_txt", Btn("btn_dis_ads", null, m.btnDisAds)).gameObject.AddComponent<TMPro.Examples.VertexShakeB>();
         Btn("btn_settings", null, m.btnSettings);
         Btn("btn_exit", null, m.btnExit);
         Sounds("menu_snd", "click5");
