@@ -876,8 +876,8 @@ public class btn_main : MonoBehaviour {
 					Global.DAY++;
 				ui.ChangeDAY();
 				}
+			msg.isMsgShow[28] = true;
 		}
-		msg.isMsgShow[28] = true;
 		Global.level="game";
         if (admob.isAdsShow())
         {

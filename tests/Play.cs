@@ -26,6 +26,7 @@ public static class Play
     {
         log.Clear();
         Commands.Boot(scene);
+        Assert.DoesNotContain("exception", log.ToString());
     }
 
     /// <summary>Runs the commands; returns what they printed.</summary>
@@ -33,6 +34,7 @@ public static class Play
     {
         log.Clear();
         foreach (var c in commands) Commands.Run(c);
+        Assert.DoesNotContain("exception", log.ToString());
         return log.ToString();
     }
 
