@@ -243,9 +243,9 @@ public static class Scenes
         public GameObject[] boards;
     }
 
-    /// <summary>A memory-game window: rules, hearts, progress marks, timer, close, and one board of
-    /// cards b01, b02... for each card count. A card's "Pressed" flip returns to "Normal" when its
-    /// 0.4 s clip ends.</summary>
+    /// <summary>A memory-game window: rules, hearts, progress marks (seven rounds light p1 to p12),
+    /// timer, close, and one board of cards b01, b02... for each card count. A card's "Pressed"
+    /// flip returns to "Normal" when its 0.4 s clip ends.</summary>
     static Memory MemoryGame(string name, int[] sizes, string board, System.Action close)
     {
         var g = new Memory { window = Obj(name, null, false) };
@@ -256,7 +256,7 @@ public static class Scenes
         g.timer = Bar("img_time", g.window);
         Obj("AsanaTime", g.window).AddComponent<Text>();
         for (int i = 1; i <= 6; i++) Img("h" + i, g.window, "lives");
-        for (int i = 1; i <= 10; i++) Img("p" + i, g.window, "progress").enabled = false;
+        for (int i = 1; i <= 12; i++) Img("p" + i, g.window, "progress").enabled = false;
         g.boards = sizes.Select(n =>
         {
             var panel = Obj("Distrib" + n + board, g.window, false);

@@ -34,7 +34,7 @@ public static class Play
     {
         log.Clear();
         foreach (var c in commands) Commands.Run(c);
-        Assert.DoesNotContain("exception", log.ToString());
+        Assert.False(log.ToString().Contains("exception"), log.ToString());
         return log.ToString();
     }
 
