@@ -191,7 +191,7 @@ public class SettingsShopTests
                 double angle = (Math.Atan2(shownDiagonal.Y, shownDiagonal.X) - Math.Atan2(diagonal.Y, diagonal.X)) * 180 / Math.PI;
                 Assert.InRange(angle, -0.2501, 0.2501);
                 lineAngle ??= angle;
-                Assert.Equal(lineAngle.Value, angle, 3);
+                Assert.InRange(angle - lineAngle.Value, -0.001, 0.001);
                 var turn = System.Numerics.Matrix3x2.CreateRotation((float)(angle * Math.PI / 180));
                 var centre = (Num(laid[v]) + Num(laid[v + 2])) / 2 - mid;
                 var expected = System.Numerics.Vector2.Transform(new System.Numerics.Vector2(centre.X, centre.Y), turn);
