@@ -119,9 +119,6 @@ namespace UnityEngine
         public Transform transform { get { return gameObject.transform; } }
         public string tag { get { return gameObject.tag; } }
         public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
-        public T GetComponentInParent<T>() { return gameObject.GetComponentInParent<T>(); }
-        public T GetComponentInChildren<T>() { return gameObject.GetComponentInChildren<T>(); }
-        public T[] GetComponentsInChildren<T>() { return gameObject.GetComponentsInChildren<T>(); }
     }
 
     public class Transform : Component
@@ -354,7 +351,6 @@ namespace UnityEngine
         public static Vector3 operator -(Vector3 a, Vector3 b) { return From(a.N - b.N); }
         public static Vector3 operator *(Vector3 a, float d) { return From(a.N * d); }
         public static Vector3 operator /(Vector3 a, float d) { return From(a.N / d); }
-        public override string ToString() { return $"({x:0.##}, {y:0.##}, {z:0.##})"; }
     }
 
     public struct Quaternion
