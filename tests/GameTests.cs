@@ -279,29 +279,18 @@ public class GameTests
     }
 
     [Theory]
-    [InlineData(0, 100, "You have died of hunger!", "death")]
-    [InlineData(25, 0, "You have died", "death")]
-    public void DeathShowsItsNoticeAndClosingReturnsToTheMenu(int hungry, int money, string notice, string image)
+    [InlineData(0, 100, 48, "You have died of hunger!", "death")]
+    [InlineData(25, 0, 48, "You have died", "death")]
+    [InlineData(50, 100, 498, "A terrestrial way is ended!", "heaven")]
+    public void DeathOrHeavenShowsItsNoticeAndClosingReturnsToTheMenu(int hungry, int money, float karma, string notice, string image)
     {
         NewGame();
-        (Global.HUNGRY, Global.ENERGY, Global.MONEY) = (hungry, 25, money);
-        Play.Run("wait 0.04");
+        (Global.HUNGRY, Global.ENERGY, Global.MONEY, Global.KARMA_VAL) = (hungry, 25, money, karma);
+        Play.Run("wait 0.06");
         Assert.Equal(notice, Notice);
         Assert.Equal(image, Play.Sprite("FoodWndImage"));
         Play.Run("click msg2_close");
         Assert.Equal(("menu", 0), (Engine.scene, Global.FirstRun));
         Assert.False(Play.Shown("btn_continue"));
-    }
-
-    [Fact]
-    public void ReachingHeavenEndsTheLife()
-    {
-        NewGame();
-        Global.KARMA_VAL = 498;
-        Play.Run("wait 0.06");
-        Assert.Equal("A terrestrial way is ended!", Notice);
-        Assert.Equal("heaven", Play.Sprite("FoodWndImage"));
-        Play.Run("click msg2_close");
-        Assert.Equal("menu", Engine.scene);
     }
 }
