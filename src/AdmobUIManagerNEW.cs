@@ -25,7 +25,7 @@ public class AdmobUIManagerNEW : IInterstitialAdListener
     /// </summary>
     public bool isAdsShow()
     {
-        int today = System.DateTime.Now.Year * 10000 + System.DateTime.Now.Month * 100 + System.DateTime.Now.Day;
+        int today = int.Parse(System.DateTime.Now.ToString("yyyyMMdd"));
         int noads = (int)PlayerPrefs.GetFloat("noads_year") * 10000 + (int)PlayerPrefs.GetFloat("noads_month") * 100 + (int)PlayerPrefs.GetFloat("noads_day");
         if (today <= noads)
         {

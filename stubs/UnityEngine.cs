@@ -190,10 +190,11 @@ namespace UnityEngine
         public void Play() { startedAt = Engine.time; Engine.Log("sound: " + name); }
     }
 
+    /// <summary>No renderer: Play and Stop print one line.</summary>
     public class ParticleSystem : Component
     {
-        public void Play() { Engine.Log("particles: " + name); }
-        public void Stop() { }
+        public void Play() { Engine.Log("particles: " + name + " play"); }
+        public void Stop() { Engine.Log("particles: " + name + " stop"); }
     }
 
     public class Sprite : Object { }
