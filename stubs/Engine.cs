@@ -68,7 +68,7 @@ namespace UnityEngine
         {
             time += step;
             var list = ActiveComponents().OfType<MonoBehaviour>().ToList();
-            foreach (var c in list.Where(c => started.Add(c))) Call(c, "Start");
+            foreach (var c in list.Where(c => c.gameObject.activeInHierarchy && started.Add(c))) Call(c, "Start");
             foreach (var c in list.Where(Running)) Call(c, "FixedUpdate");
             foreach (var c in list.Where(Running)) Call(c, "Update");
             foreach (var co in coroutines.ToList())
