@@ -31,7 +31,9 @@ public static class Commands
                 int at = arg.LastIndexOf(' ');
                 var dropdown = at > 0 ? GameObject.Find(arg.Substring(0, at))?.GetComponent<TMP_Dropdown>() : null;
                 if (dropdown == null || !int.TryParse(arg.Substring(at + 1), out int option)) { Engine.Log("no shown dropdown: " + arg); return; }
-                dropdown.value = option;
+                if (option < 0 || option >= dropdown.options.Count) { Engine.Log("no option " + option + " in " + dropdown.name + ", 0 to " + (dropdown.options.Count - 1)); return; }
+                try { dropdown.value = option; }
+                catch (Exception e) { Engine.Report(dropdown, "onValueChanged", e); }
                 Engine.Step();
                 break;
             case "key" when arg == "escape":

@@ -256,7 +256,12 @@ public static class Scenes
         g.timer = Bar("img_time", g.window);
         Obj("AsanaTime", g.window).AddComponent<Text>();
         for (int i = 1; i <= 6; i++) Img("h" + i, g.window, "lives");
-        for (int i = 1; i <= 12; i++) Img("p" + i, g.window, "progress").enabled = false;
+        for (int i = 1; i <= 12; i++)
+        {
+            var mark = Img("p" + i, g.window, "progress");
+            mark.sprite = new Sprite { name = "progress" };
+            mark.enabled = false;
+        }
         g.boards = sizes.Select(n =>
         {
             var panel = Obj("Distrib" + n + board, g.window, false);
