@@ -673,7 +673,7 @@ public class LanguageManager : MonoBehaviour {
 		Texts.w [1, 5, 35] = "You were absent for three times and you were discharged!";
 
 		Texts.w [1, 5, 36] = "Training is complete!";
-		Texts.w [1, 5, 37] = "You were trained on a profession:";
+		Texts.w [1, 5, 37] = "You were trained on a profession: ";
 		Texts.w [1, 5, 38] = ". Now you can work on this specialty!";
 		Texts.w [1, 5, 39] = "Too early!";
 		Texts.w [1, 5, 40] = "Still too early to do it!";
@@ -696,7 +696,7 @@ public class LanguageManager : MonoBehaviour {
 		Texts.w [1, 6, 5] = "Congratulatins! After death you will reincarnate in the world of demigods.";
 		// The title reaches the reader exactly as written. Item 6 has its own slot, so its text is
 		// chosen independently of item 5.
-		Texts.w [1, 6, 6] = "I Congratulate! After death you will reincarnate in the world of demigods.";
+		Texts.w [1, 6, 6] = "I Congratulate! After death you will reincarnate in the world of gods.";
 		Texts.w [1, 6, 7] = "Oh Buddha! You were dissolved in divine and have saved yourself from a circle of regenerations!";
 		Texts.w [1, 6, 8] = "martyr";
 		Texts.w [1, 6, 9] = "animal";

@@ -123,9 +123,8 @@ public class MainMenu : MonoBehaviour
 
     void Update()
     {
-        // GetKey is true on every frame while Escape is held, so this branch can run on several
-        // frames in a row.
-        if (Input.GetKey(KeyCode.Escape))
+        // GetKeyDown is true only on the frame Escape goes down, so a held key quits once.
+        if (Input.GetKeyDown(KeyCode.Escape))
         {
             if (Global.SOUND == 0)
             {

@@ -442,7 +442,8 @@ public class MsgSys : MonoBehaviour
     {
         // Msg2 is activated first so its children can be found by name.
         Msg2.SetActive(true);
-        GameObject.Find("MsgTitle").GetComponent<TextMeshPro>().text = title;
+        // Msg has a MsgTitle too, so the title is looked up among Msg2's own children.
+        Msg2.transform.Find("MsgTitle").GetComponent<TextMeshPro>().text = title;
         GameObject.Find("MsgTextShort").GetComponent<TextMeshPro>().text = text;
         GameObject.Find("FoodWndImage").GetComponent<Image>().sprite = spr;
         // The image is enabled on every call so the new sprite is visible. Resources.Load returns

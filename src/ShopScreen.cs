@@ -37,7 +37,7 @@ public class ShopScreen : MonoBehaviour
 
     void Update()
     {
-        if (Input.GetKey(KeyCode.Escape))
+        if (Input.GetKeyDown(KeyCode.Escape))
         {
             if (PlayerPrefs.GetInt("SOUND") == 0)
             {

@@ -223,7 +223,7 @@ public class UI : MonoBehaviour {
         // component's lifetime.
         if (!btn.asana.activeSelf && !btn.med.activeSelf && !msg.Msg.activeSelf && Global.FirstRun == 2 && cnt<5)
         {
-            if ((Global.HOUR > 7 && Global.HOUR < 9 && Global.MIN > 17)||(Global.HOUR > 19 && Global.HOUR < 20 && Global.MIN > 5))
+            if ((Global.HOUR > 7 && Global.HOUR < 9 && Global.MIN > 17)||(Global.HOUR > 19 && Global.HOUR < 21 && Global.MIN > 5))
             {
                 if (!msg.isShowed[18])
                 {

@@ -389,8 +389,16 @@ public class asana : MonoBehaviour
 	/// </summary>
 	private void ClosePairs(int next_pair, string btn_name)
 	{
+		// A second tap on the card already turned up is ignored.
+		if (btn_name == prev_name)
+		{
+			return;
+		}
 		if (prev_btn_pair != 0)
 		{
+			// The first card is shown now: its own flip, 0.2 s after the first tap, may still be
+			// pending, and the flip set below takes its place.
+			GameObject.Find(prev_name).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/" + img_num[prev_btn_pair - 1]);
 			// A match requires each card to point at the other in pairs.
 			if (pairs[prev_btn_pair - 1] == next_pair && pairs[next_pair - 1] == prev_btn_pair)
 			{
@@ -582,7 +590,8 @@ public class asana : MonoBehaviour
 				if (progress > 6)
 				{
 					progress = 0;
-					cycle++;
+					// settings has six cycles; after the last one the game stays in it.
+					cycle = Math.Min(cycle + 1, 5);
 					msg.isMsgShow[16] = true;
 					if (Global.Firebase == 1)
 					{
@@ -640,9 +649,8 @@ public class asana : MonoBehaviour
 	public float GetLevInc()
 	{
 		// The full reward is given at most once per new day, per 6 hours, or per new best level;
-		// otherwise only 0.1. The stored level is progress + cycle * 10, while the check compares
-		// it with progress * (cycle + 1).
-		if (Global.lev_yogad < Global.DAY || Global.HOUR - Global.lev_yogah >= 6 || Global.lev_yoga < progress * (cycle + 1))
+		// otherwise only 0.1. The level is stored and compared as progress + cycle * 10.
+		if (Global.lev_yogad < Global.DAY || Global.HOUR - Global.lev_yogah >= 6 || Global.lev_yoga < progress + cycle * 10)
 		{
 			Global.lev_yogad = Global.DAY;
 			Global.lev_yogah = Global.HOUR;

@@ -352,7 +352,7 @@ public class btn_main : MonoBehaviour {
 		int price = Convert.ToInt32(l.Texts.w[1,2,20+g].Substring(0,l.Texts.w[1,2,20+g].Length-1));
 		string name = EventSystem.current.currentSelectedGameObject.GetComponentInChildren<TextMeshProUGUI>().text;
 		// Eating needs hunger below 90 and money strictly greater than the price. Money exactly
-		// equal to the price is refused and shows message 1.
+		// equal to the price is refused and shows message 2.
 		if (Global.HUNGRY<90 && Global.MONEY>price ) {
 			Global.MONEY-=price;
 			ParticleFood();
@@ -389,7 +389,7 @@ public class btn_main : MonoBehaviour {
 				}
 			}
 		} else {
-			if (Global.MONEY<price ) {
+			if (Global.MONEY<=price ) {
 				msg.isMsgShow[2] = true;
 			}else{
 				msg.isMsgShow[1] = true;

@@ -40,7 +40,7 @@ public class lng_ch_jp_kor : MonoBehaviour
 		manager.Texts.w[8, 1, 3] = "时间";			// Time
 		manager.Texts.w[8, 1, 4] = "噶玛";			// Karma
 		manager.Texts.w[8, 1, 5] = "钱";				// Money
-		manager.Texts.w[8, 1, 6] = "权力";			// food
+		manager.Texts.w[8, 1, 6] = "食物";			// food
 		manager.Texts.w[8, 1, 7] = "体式";			// asanas
 		manager.Texts.w[8, 1, 8] = "沉思";			// contemplation
 		manager.Texts.w[8, 1, 9] = "工作";			// work
@@ -907,7 +907,7 @@ public class lng_ch_jp_kor : MonoBehaviour
 		manager.Texts.w[10, 5, 39] = "너무 일찍!";								// Too early!
 		manager.Texts.w[10, 5, 40] = "그렇게 하기엔 너무 이르다!";				// It's too early to do that!
 		manager.Texts.w[10, 5, 41] = "너무 늦었습니다!";							// too late!
-		manager.Texts.w[10, 5, 42] = "너무 늦었습니다!";							// too late!
+		manager.Texts.w[10, 5, 42] = "그렇게 하기엔 너무 늦었다!";				// It's too late to do that!
 		manager.Texts.w[10, 5, 43] = "음식 부족으로 죽었습니다!";				// Died from lack of food!
 		manager.Texts.w[10, 5, 44] = "자고 싶지 않아!";							// I don't want to sleep!
 		manager.Texts.w[10, 5, 45] = "자러 가기 엔 너무 이르다!";				// It's too early to go to sleep!

@@ -294,7 +294,7 @@ public class lng_it_sp_gr : MonoBehaviour
         languageManager.Texts.w[3, 5, 34] = "Sei stato licenziato dal lavoro!";
         languageManager.Texts.w[3, 5, 35] = "Hai perso il lavoro tre volte e sei stato licenziato!";
         languageManager.Texts.w[3, 5, 36] = "Allenamento completato!";
-        languageManager.Texts.w[3, 5, 37] = "Sei stato addestrato per la professione:";
+        languageManager.Texts.w[3, 5, 37] = "Sei stato addestrato per la professione: ";
         languageManager.Texts.w[3, 5, 38] = "Ora puoi lavorare in questa specialità!";
         // Indices 39 to 42 repeat the too early and too late pair of 24 to 27, but for general
         // actions rather than going to work, so the two pairs can be reworded on their own.
@@ -401,7 +401,7 @@ public class lng_it_sp_gr : MonoBehaviour
         languageManager.Texts.w[4, 1, 3] = "Tiempo";
         languageManager.Texts.w[4, 1, 4] = "Karma";
         languageManager.Texts.w[4, 1, 5] = "Dinero";
-        languageManager.Texts.w[4, 1, 6] = "Poder";
+        languageManager.Texts.w[4, 1, 6] = "Comida";
         languageManager.Texts.w[4, 1, 7] = "Asanas";
         languageManager.Texts.w[4, 1, 8] = "Meditación";
         languageManager.Texts.w[4, 1, 9] = "Trabajo";
@@ -627,7 +627,7 @@ public class lng_it_sp_gr : MonoBehaviour
         languageManager.Texts.w[4, 5, 34] = "¡Te despidieron del trabajo!";
         languageManager.Texts.w[4, 5, 35] = "¡Perdiste el trabajo tres veces y fuiste despedido!";
         languageManager.Texts.w[4, 5, 36] = "¡Entrenamiento completado!";
-        languageManager.Texts.w[4, 5, 37] = "Usted ha sido entrenado para la profesión:";
+        languageManager.Texts.w[4, 5, 37] = "Usted ha sido entrenado para la profesión: ";
         languageManager.Texts.w[4, 5, 38] = "¡Ahora puedes trabajar en esta especialidad!";
         languageManager.Texts.w[4, 5, 39] = "¡Demasiado temprano!";
         languageManager.Texts.w[4, 5, 40] = "¡Es muy temprano para hacerlo!";
@@ -944,7 +944,7 @@ public class lng_it_sp_gr : MonoBehaviour
         languageManager.Texts.w[5, 5, 34] = "Du wurdest von der Arbeit gefeuert!";
         languageManager.Texts.w[5, 5, 35] = "Du hast dreimal die Arbeit verpasst und bist gefeuert worden!";
         languageManager.Texts.w[5, 5, 36] = "Training abgeschlossen!";
-        languageManager.Texts.w[5, 5, 37] = "Du wurdest für den Beruf ausgebildet:";
+        languageManager.Texts.w[5, 5, 37] = "Du wurdest für den Beruf ausgebildet: ";
         languageManager.Texts.w[5, 5, 38] = "Jetzt kannst du in dieser Spezialität arbeiten!";
         languageManager.Texts.w[5, 5, 39] = "Zu früh!";
         languageManager.Texts.w[5, 5, 40] = "Es ist zu früh, um es zu tun!";
@@ -1230,7 +1230,7 @@ public class lng_it_sp_gr : MonoBehaviour
         languageManager.Texts.w[6, 5, 34] = "Vous avez été viré du travail!";
         languageManager.Texts.w[6, 5, 35] = "Vous avez manqué trois fois le travail et vous avez été viré!";
         languageManager.Texts.w[6, 5, 36] = "Entraînement terminé!";
-        languageManager.Texts.w[6, 5, 37] = "Vous avez été formé pour la profession:";
+        languageManager.Texts.w[6, 5, 37] = "Vous avez été formé pour la profession: ";
         languageManager.Texts.w[6, 5, 38] = "Maintenant vous pouvez travailler dans cette spécialité!";
         languageManager.Texts.w[6, 5, 39] = "Trop tôt!";
         languageManager.Texts.w[6, 5, 40] = "Il est trop tôt pour le faire!";
@@ -1511,7 +1511,7 @@ public class lng_it_sp_gr : MonoBehaviour
         languageManager.Texts.w[7, 5, 34] = "Você foi demitido do trabalho!";
         languageManager.Texts.w[7, 5, 35] = "Você perdeu o trabalho três vezes e você foi demitido!";
         languageManager.Texts.w[7, 5, 36] = "Treinamento concluído!";
-        languageManager.Texts.w[7, 5, 37] = "Você foi treinado para a profissão:";
+        languageManager.Texts.w[7, 5, 37] = "Você foi treinado para a profissão: ";
         languageManager.Texts.w[7, 5, 38] = "Agora você pode trabalhar nesta especialidade!";
         languageManager.Texts.w[7, 5, 39] = "Muito cedo!";
         languageManager.Texts.w[7, 5, 40] = "É muito cedo para fazê-lo!";

@@ -409,7 +409,7 @@ public class meditation : MonoBehaviour
     /// the new marks, so it must run only once per win.
     /// </summary>
     public float GetLevInc() {
-        if (Global.lev_medd < Global.DAY || Global.HOUR - Global.lev_medh >= 6 || Global.lev_med < progress * (cycle + 1))
+        if (Global.lev_medd < Global.DAY || Global.HOUR - Global.lev_medh >= 6 || Global.lev_med < progress + cycle * 10)
         {
             Global.lev_medd = Global.DAY;
             Global.lev_medh = Global.HOUR;
@@ -623,12 +623,12 @@ public class meditation : MonoBehaviour
                                 progress++;
                                 SmoothRes();
                                 // Seven rounds make one cycle, after which progress goes back to
-                                // 0. Nothing in this method caps cycle, and settings has only 6
-                                // cycle rows.
+                                // 0. settings has only 6 cycle rows, so the game stays in the
+                                // last one.
                                 if (progress > 6)
                                 {
                                     progress = 0;
-                                    cycle++;
+                                    cycle = Math.Min(cycle + 1, 5);
                                     if (Global.Firebase == 1)
                                     {
                                         Firebase.Analytics.FirebaseAnalytics.LogEvent("MEDITATION_CYCLE", "MEDITATION_CYCLE", cycle);

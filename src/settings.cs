@@ -105,7 +105,7 @@ public class settings : MonoBehaviour
 
     void Update()
     {
-        if (Input.GetKey(KeyCode.Escape))
+        if (Input.GetKeyDown(KeyCode.Escape))
         {
             if (Global.SOUND == 0)
             {

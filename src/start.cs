@@ -71,7 +71,7 @@ public class start : MonoBehaviour
 
     public void Update()
     {
-        if (Input.GetKey(KeyCode.Escape))
+        if (Input.GetKeyDown(KeyCode.Escape))
         {
             Global.LANGUAGE = 1;
             if (PlayerPrefs.GetInt("SOUND") == 0)

@@ -26,7 +26,7 @@ namespace UnityEngine
         /// <summary>The scene's objects that are active with all their parents, in creation order.</summary>
         public static IEnumerable<GameObject> shown { get { return objects.Where(g => g.activeInHierarchy).ToList(); } }
         internal static readonly List<GameObject> objects = new List<GameObject>();
-        internal static readonly HashSet<KeyCode> held = new HashSet<KeyCode>();
+        internal static readonly HashSet<KeyCode> held = new HashSet<KeyCode>(), heldBefore = new HashSet<KeyCode>();
         static readonly List<Coroutine> coroutines = new List<Coroutine>();
         static readonly HashSet<Component> awoken = new HashSet<Component>(), started = new HashSet<Component>();
 
@@ -73,6 +73,8 @@ namespace UnityEngine
             foreach (var c in list.Where(Running)) Call(c, "Update");
             foreach (var co in coroutines.ToList())
                 if (co.resumeAt <= time + 1e-9 && coroutines.Contains(co)) Resume(co);
+            heldBefore.Clear();
+            heldBefore.UnionWith(held);
             held.Clear();
             // A new scene runs its first step at once, so that its Start methods have run.
             if (pending != null && Load(pending)) Step();

@@ -124,6 +124,8 @@ namespace UnityEngine
     public class Transform : Component
     {
         public Transform parent { get { return gameObject.parentObject?.transform; } }
+        /// <summary>The child of that name, active or not, else null.</summary>
+        public Transform Find(string name) { return gameObject.children.FirstOrDefault(g => g.name == name)?.transform; }
     }
 
     public class RectTransform : Transform
@@ -303,6 +305,8 @@ namespace UnityEngine
     public static class Input
     {
         public static bool GetKey(KeyCode key) { return Engine.held.Contains(key); }
+        /// <summary>True in the first step of a press only.</summary>
+        public static bool GetKeyDown(KeyCode key) { return Engine.held.Contains(key) && !Engine.heldBefore.Contains(key); }
     }
 
     public static class Time

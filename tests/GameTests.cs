@@ -101,6 +101,13 @@ public class GameTests
         (Global.HOUR, Global.MIN) = (11, 5);
         Play.Run("click msg2_close", "wait 0.04");
         Assert.Equal("I am hungry ", Notice);
+
+        // 18:00 lets the yoga prompt come again, in the evening.
+        (Global.HOUR, Global.MIN) = (17, 59);
+        Play.Run("click msg2_close", "wait 1.1");
+        (Global.HOUR, Global.MIN) = (20, 6);
+        Play.Run("wait 0.04");
+        Assert.Equal("Time for yoga", Notice);
     }
 
     [Fact]
@@ -140,8 +147,7 @@ public class GameTests
 
     [Theory]
     [InlineData(95, 200, "I have eaten enough!")]
-    [InlineData(50, 2, "It is not enough money")]
-    [InlineData(50, 3, "I have eaten enough!")]
+    [InlineData(50, 3, "It is not enough money")]
     public void FoodIsRefusedWhenFullOrTooPoor(int hungry, int money, string notice)
     {
         NewGame();
@@ -256,6 +262,13 @@ public class GameTests
         Assert.False(Msg.isMsgShow[22]);
         Play.Run("click msg2_close");
         Assert.False(Play.Shown("Msg2"));
+
+        // A notice over the long Msg window keeps its title in its own window.
+        Msg.isMsgShow[0] = true;
+        Play.Run("wait 0.02");
+        Msg.isMsgShow[22] = true;
+        Play.Run("wait 0.02");
+        Assert.Equal(("Go to a restaurant", "I want to sleep"), (Notice, Msg.Msg2.transform.Find("MsgTitle").GetComponent<TMPro.TextMeshPro>().text));
     }
 
     [Fact]

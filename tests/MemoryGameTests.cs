@@ -74,6 +74,8 @@ public class MemoryGameTests
         Open("asana");
         Play.Run("click btn_rules_start");
         var pairs = Pairs();
+        Play.Run("click " + pairs[0][0], "click " + pairs[0][0]);
+        Assert.Equal("heart", Play.Sprite("h3"));
         MissAPair(pairs);
         Assert.Equal(("clean", "heart"), (Play.Sprite("h3"), Play.Sprite("h2")));
         Play.Run("wait 2.1");
@@ -101,6 +103,28 @@ public class MemoryGameTests
         Assert.DoesNotContain(GameObject.FindGameObjectsWithTag("progress"), p => p.GetComponent<Image>().enabled);
         Play.Run("click msg2_close", "wait 0.7");
         Assert.Equal(4, Cards().Length);
+    }
+
+    [Theory]
+    [InlineData("asana", 0.9f * 1.3f)]
+    [InlineData("meditation", 0.9f * 1.2f)]
+    public void ANewBestRoundInTheNextCyclePaysInFullAndTheLastCycleGoesOn(string game, float reward)
+    {
+        Open(game);
+        Play.Run("click btn_rules_start");
+        for (int cycle = 0; cycle < 6; cycle++)
+        {
+            for (int round = 0; round < 7; round++)
+            {
+                float karma = Global.KARMA_VAL;
+                if (game == "asana") MatchAll();
+                else foreach (var card in Cards().Where(c => c.sprite == "om").ToArray()) Play.Run("click " + card.name);
+                Play.Run("wait 1.2");
+                if (cycle == 1 && round == 0) Assert.Equal(karma + reward, Global.KARMA_VAL, 3);
+            }
+            Play.Run("click msg2_close", "wait 0.7");
+        }
+        Assert.Equal(game == "asana" ? 6 : 20, Cards().Length);
     }
 
     [Fact]
