@@ -105,9 +105,9 @@ public class asana : MonoBehaviour
 	{
 		timer_OpDWnd = 0f;
 		timer_CloseWnd = 0f;
-		l = UnityEngine.Object.FindObjectOfType<LanguageManager>();
-		msg = UnityEngine.Object.FindObjectOfType<MsgSys>();
-		btn = UnityEngine.Object.FindObjectOfType<btn_main>();
+		l = FindObjectOfType<LanguageManager>();
+		msg = FindObjectOfType<MsgSys>();
+		btn = FindObjectOfType<btn_main>();
 		// Indexed [cycle, progress, field]: field 0 is the number of cards on the board, field 1
 		// the memorise time in seconds. Example: cycle 1, progress 6 gives 12 cards shown for 25
 		// s. cycle must stay below 6 and progress below 7, or the lookups throw.
@@ -174,14 +174,12 @@ public class asana : MonoBehaviour
 			lives_num = 6;
 		}
 		lives = lives_num;
-		GameObject[] source = GameObject.FindGameObjectsWithTag("lives");
 		// Hearts are sorted by name so that lives can index them in a stable order when a heart is
 		// removed.
-		GameObject[] array = source.OrderBy((GameObject go) => go.name).ToArray();
-		GameObject[] array2 = array;
-		foreach (GameObject val in array2)
+		GameObject[] hearts = GameObject.FindGameObjectsWithTag("lives").OrderBy(go => go.name).ToArray();
+		foreach (GameObject heart in hearts)
 		{
-			Sprite sprite = val.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/heart");
+			heart.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/heart");
 		}
 		if (cnt_rules < 3)
 		{
@@ -227,19 +225,16 @@ public class asana : MonoBehaviour
 	public void Reset()
 	{
 		lives = lives_num;
-		GameObject[] source = GameObject.FindGameObjectsWithTag("lives");
-		GameObject[] array = source.OrderBy((GameObject go) => go.name).ToArray();
-		GameObject[] array2 = array;
-		foreach (GameObject val in array2)
+		GameObject[] hearts = GameObject.FindGameObjectsWithTag("lives").OrderBy(go => go.name).ToArray();
+		foreach (GameObject heart in hearts)
 		{
-			Sprite sprite = val.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/heart");
+			heart.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/heart");
 		}
 		progress = 0;
 		cycle = 0;
-		GameObject[] array3 = GameObject.FindGameObjectsWithTag("progress");
-		foreach (GameObject val2 in array3)
+		foreach (GameObject mark in GameObject.FindGameObjectsWithTag("progress"))
 		{
-			((Behaviour)val2.GetComponent<Image>()).enabled = false;
+			mark.GetComponent<Image>().enabled = false;
 		}
 		pairs_total = 0;
 		time_remember = settings[cycle, progress, 1];
@@ -248,59 +243,57 @@ public class asana : MonoBehaviour
 
 	public void LoadDisrib()
 	{
-		int num = 0;
-		GameObject[] source = GameObject.FindGameObjectsWithTag("asana_img");
-		GameObject[] array = source.OrderBy((GameObject go) => go.name).ToArray();
-		GameObject[] array2 = array;
-		foreach (GameObject val in array2)
+		int dealt = 0;
+		GameObject[] cards = GameObject.FindGameObjectsWithTag("asana_img").OrderBy(go => go.name).ToArray();
+		foreach (GameObject card in cards)
 		{
-			if (num < distrib)
+			if (dealt < distrib)
 			{
-				Sprite sprite = val.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
-				((Selectable)val.GetComponent<Button>()).interactable = true;
-				num++;
+				card.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
+				card.GetComponent<Button>().interactable = true;
+				dealt++;
 			}
 			else
 			{
-				Sprite sprite2 = val.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/clean");
-				((Selectable)val.GetComponent<Button>()).interactable = false;
+				card.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/clean");
+				card.GetComponent<Button>().interactable = false;
 			}
 		}
 		// pairs[i] holds the 1-based index of card i's partner; 0 means not yet paired, which is
 		// what CheckPairs looks for.
 		pairs = new int[distrib];
-		int[] array3 = new int[max_img_src];
+		int[] used_img = new int[max_img_src];
 		img_num = new int[distrib];
 		// Each pass pairs two unpaired cards, so the loop ends only when distrib is even; every
 		// distrib in settings (4, 6, 12, 16, 20) is even.
 		while (!CheckPairs(pairs))
 		{
-			int num2 = UnityEngine.Random.Range(0, distrib);
-			int num3 = UnityEngine.Random.Range(0, distrib);
+			int card1 = UnityEngine.Random.Range(0, distrib);
+			int card2 = UnityEngine.Random.Range(0, distrib);
 			// Retries until both picks are distinct and unpaired, so late passes can spin many
 			// times as free cards run out.
-			while (num2 == num3 || pairs[num2] > 0 || pairs[num3] > 0)
+			while (card1 == card2 || pairs[card1] > 0 || pairs[card2] > 0)
 			{
-				num2 = UnityEngine.Random.Range(0, distrib);
-				num3 = UnityEngine.Random.Range(0, distrib);
+				card1 = UnityEngine.Random.Range(0, distrib);
+				card2 = UnityEngine.Random.Range(0, distrib);
 			}
-			pairs[num2] = num3 + 1;
-			pairs[num3] = num2 + 1;
+			pairs[card1] = card2 + 1;
+			pairs[card2] = card1 + 1;
 			// Image ids are drawn from 1 to max_img_src - 1, because Range with ints excludes the
-			// upper bound; array3 marks ids already used so no two pairs share a picture. This
+			// upper bound; used_img marks ids already used so no two pairs share a picture. This
 			// needs distrib / 2 to stay below max_img_src, or the inner loop never ends.
-			int num4 = UnityEngine.Random.Range(1, max_img_src);
-			while (array3[num4] == 1)
+			int img = UnityEngine.Random.Range(1, max_img_src);
+			while (used_img[img] == 1)
 			{
-				num4 = UnityEngine.Random.Range(1, max_img_src);
+				img = UnityEngine.Random.Range(1, max_img_src);
 			}
-			array3[num4] = 1;
-			array[num2].GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/" + num4);
-			array[num3].GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/" + num4);
-			((Graphic)array[num2].GetComponent<Image>()).color = new Color(255f, 255f, 255f, 255f);
-			((Graphic)array[num3].GetComponent<Image>()).color = new Color(255f, 255f, 255f, 255f);
-			img_num[num2] = num4;
-			img_num[num3] = num4;
+			used_img[img] = 1;
+			cards[card1].GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/" + img);
+			cards[card2].GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/" + img);
+			cards[card1].GetComponent<Image>().color = new Color(255f, 255f, 255f, 255f);
+			cards[card2].GetComponent<Image>().color = new Color(255f, 255f, 255f, 255f);
+			img_num[card1] = img;
+			img_num[card2] = img;
 		}
 		// Starts the memorise phase: cards stay face up until cur_time, then FixedUpdate hides
 		// them.
@@ -314,10 +307,9 @@ public class asana : MonoBehaviour
 
 	private bool CheckPairs(int[] pairs)
 	{
-		int[] array = pairs;
-		foreach (int num in array)
+		foreach (int pair in pairs)
 		{
-			if (num == 0)
+			if (pair == 0)
 			{
 				return false;
 			}
@@ -331,16 +323,14 @@ public class asana : MonoBehaviour
 		if (Time.time < cur_time && !rotate)
 		{
 			rotate = true;
-			int num = 0;
-			GameObject[] source = GameObject.FindGameObjectsWithTag("asana_img");
-			GameObject[] array = source.OrderBy((GameObject go) => go.name).ToArray();
-			GameObject[] array2 = array;
-			foreach (GameObject val in array2)
+			int hidden = 0;
+			GameObject[] cards = GameObject.FindGameObjectsWithTag("asana_img").OrderBy(go => go.name).ToArray();
+			foreach (GameObject card in cards)
 			{
-				if (num < distrib)
+				if (hidden < distrib)
 				{
-					Sprite sprite = val.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
-					num++;
+					card.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
+					hidden++;
 				}
 			}
 		}
@@ -349,36 +339,36 @@ public class asana : MonoBehaviour
 		if (Time.time < wait_time_wrong && wrong_r)
 		{
 			wrong_r = false;
-			Sprite sprite2 = GameObject.Find(wrong_num1).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
-			Sprite sprite3 = GameObject.Find(wrong_num2).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
+			GameObject.Find(wrong_num1).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
+			GameObject.Find(wrong_num2).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
 		}
 		// Likewise a new tap clears a matched pair straight away instead of waiting for its fade
 		// to end.
 		if (Time.time < wait_time_true && true_r)
 		{
 			true_r = false;
-			Sprite sprite4 = GameObject.Find(true_num1).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/clean");
-			((Selectable)GameObject.Find(true_num1).GetComponent<Button>()).interactable = false;
-			Sprite sprite5 = GameObject.Find(true_num2).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/clean");
-			((Selectable)GameObject.Find(true_num2).GetComponent<Button>()).interactable = false;
+			GameObject.Find(true_num1).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/clean");
+			GameObject.Find(true_num1).GetComponent<Button>().interactable = false;
+			GameObject.Find(true_num2).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/clean");
+			GameObject.Find(true_num2).GetComponent<Button>().interactable = false;
 		}
-		string name = EventSystem.current.currentSelectedGameObject.name;
+		string btn_name = EventSystem.current.currentSelectedGameObject.name;
 		// The card number is read from the button name by its length: for length 1 the whole name
 		// is the number, for lengths 3, 4 and 5 it is the last two characters. Other lengths are
 		// ignored.
-		switch (name.Length)
+		switch (btn_name.Length)
 		{
 		case 1:
-			ClosePairs(Convert.ToInt32(name), name);
+			ClosePairs(Convert.ToInt32(btn_name), btn_name);
 			break;
 		case 3:
-			ClosePairs(Convert.ToInt32(name.Substring(1, 2)), name);
+			ClosePairs(Convert.ToInt32(btn_name.Substring(1, 2)), btn_name);
 			break;
 		case 4:
-			ClosePairs(Convert.ToInt32(name.Substring(2, 2)), name);
+			ClosePairs(Convert.ToInt32(btn_name.Substring(2, 2)), btn_name);
 			break;
 		case 5:
-			ClosePairs(Convert.ToInt32(name.Substring(3, 2)), name);
+			ClosePairs(Convert.ToInt32(btn_name.Substring(3, 2)), btn_name);
 			break;
 		}
 	}
@@ -408,8 +398,8 @@ public class asana : MonoBehaviour
 				true_r = true;
 				prev_btn_pair = 0;
 				prev_name = string.Empty;
-				((Selectable)GameObject.Find(true_num1).GetComponent<Button>()).interactable = false;
-				((Selectable)GameObject.Find(true_num2).GetComponent<Button>()).interactable = false;
+				GameObject.Find(true_num1).GetComponent<Button>().interactable = false;
+				GameObject.Find(true_num2).GetComponent<Button>().interactable = false;
 				if (PlayerPrefs.GetInt("SOUND") == 0)
 				{
 					GameObject.Find("first_card_yoga").GetComponent<AudioSource>().Play();
@@ -433,14 +423,13 @@ public class asana : MonoBehaviour
 				{
 					GameObject.Find("one_life_minus").GetComponent<AudioSource>().Play();
 				}
-				GameObject[] source = GameObject.FindGameObjectsWithTag("lives");
-				GameObject[] array = source.OrderBy((GameObject go) => go.name).ToArray();
+				GameObject[] hearts = GameObject.FindGameObjectsWithTag("lives").OrderBy(go => go.name).ToArray();
 				// The last life is not drained; losing at one life resets the game and closes the
 				// window one second later through timer_CloseWnd.
 				if (lives > 1)
 				{
 					lives--;
-					array[lives].GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/clean");
+					hearts[lives].GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/clean");
 				}
 				else
 				{
@@ -475,12 +464,12 @@ public class asana : MonoBehaviour
 		// tap shows prev_name instead.
 		if (next_pairs != 0)
 		{
-			Sprite sprite = GameObject.Find(btn_names).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/" + img_num[next_pairs - 1]);
+			GameObject.Find(btn_names).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/" + img_num[next_pairs - 1]);
 			next_pairs = 0;
 		}
 		else
 		{
-			Sprite sprite2 = GameObject.Find(prev_name).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/" + img_num[prev_btn_pair - 1]);
+			GameObject.Find(prev_name).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/" + img_num[prev_btn_pair - 1]);
 		}
 	}
 
@@ -496,23 +485,22 @@ public class asana : MonoBehaviour
 			needchangecardafter = false;
 			ChangeCardAfterRemember();
 		}
-		GameObject gameObject = img_time;
 		if (cur_time > Time.time)
 		{
 			// While counting down this shows the seconds left; afterwards it shows the seconds
 			// elapsed since the cards were hidden.
-			string text = GameObject.Find("AsanaTime").GetComponent<Text>().text = (int)(cur_time - Time.time) + string.Empty;
-			if (!gameObject.activeSelf)
+			GameObject.Find("AsanaTime").GetComponent<Text>().text = (int)(cur_time - Time.time) + string.Empty;
+			if (!img_time.activeSelf)
 			{
-				gameObject.SetActive(true);
+				img_time.SetActive(true);
 			}
 			// A fraction from 1 down to 0 that shrinks the timer bar's right anchor from 0.93 to
 			// 0.055.
-			float num = (cur_time - Time.time) / time_remember;
-			gameObject.GetComponent<RectTransform>().anchorMax = new Vector2(Mathf.Lerp(0.055f, 0.93f, num), gameObject.GetComponent<RectTransform>().anchorMax.y);
-			gameObject.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, 0f);
-			gameObject.GetComponent<RectTransform>().offsetMin = new Vector2(0f, 0f);
-			gameObject.GetComponent<RectTransform>().offsetMax = new Vector2(0f, 0f);
+			float fraction = (cur_time - Time.time) / time_remember;
+			img_time.GetComponent<RectTransform>().anchorMax = new Vector2(Mathf.Lerp(0.055f, 0.93f, fraction), img_time.GetComponent<RectTransform>().anchorMax.y);
+			img_time.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, 0f);
+			img_time.GetComponent<RectTransform>().offsetMin = new Vector2(0f, 0f);
+			img_time.GetComponent<RectTransform>().offsetMax = new Vector2(0f, 0f);
 			// The time-over warning sound plays only in the very first round, during its last
 			// second.
 			if (progress == 0 && cycle == 0 && cur_time - 1f < Time.time && PlayerPrefs.GetInt("SOUND") == 0 && !GameObject.Find("time_over").GetComponent<AudioSource>().isPlaying)
@@ -522,11 +510,11 @@ public class asana : MonoBehaviour
 		}
 		else
 		{
-			if (gameObject.activeSelf)
+			if (img_time.activeSelf)
 			{
-				gameObject.SetActive(false);
+				img_time.SetActive(false);
 			}
-			string text2 = GameObject.Find("AsanaTime").GetComponent<Text>().text = (int)(Time.time - cur_time) + string.Empty;
+			GameObject.Find("AsanaTime").GetComponent<Text>().text = (int)(Time.time - cur_time) + string.Empty;
 		}
 		if (Time.time > cur_time && !rotate)
 		{
@@ -537,24 +525,22 @@ public class asana : MonoBehaviour
 			rotate = true;
 			cardchangetimeafter = Time.time + 0.2f;
 			needchangecardafter = true;
-			int num2 = 0;
-			GameObject[] source = GameObject.FindGameObjectsWithTag("asana_img");
-			GameObject[] array = source.OrderBy((GameObject go) => go.name).ToArray();
-			GameObject[] array2 = array;
-			foreach (GameObject val in array2)
+			int turned = 0;
+			GameObject[] cards = GameObject.FindGameObjectsWithTag("asana_img").OrderBy(go => go.name).ToArray();
+			foreach (GameObject card in cards)
 			{
-				if (num2 < distrib)
+				if (turned < distrib)
 				{
-					val.GetComponent<Animator>().Play("Pressed");
-					num2++;
+					card.GetComponent<Animator>().Play("Pressed");
+					turned++;
 				}
 			}
 		}
 		if (Time.time > wait_time_wrong && wrong_r)
 		{
 			wrong_r = false;
-			Sprite sprite = GameObject.Find(wrong_num1).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
-			Sprite sprite2 = GameObject.Find(wrong_num2).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
+			GameObject.Find(wrong_num1).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
+			GameObject.Find(wrong_num2).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
 		}
 		// The second-card chime starts 1 s before the matched pair is cleared.
 		if (Time.time > wait_time_true - 1f && true_r && !GameObject.Find("right_second_yoga").GetComponent<AudioSource>().isPlaying && PlayerPrefs.GetInt("SOUND") == 0)
@@ -564,12 +550,12 @@ public class asana : MonoBehaviour
 		if (Time.time > wait_time_true && true_r)
 		{
 			true_r = false;
-			Sprite sprite3 = GameObject.Find(true_num1).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/clean");
-			((Selectable)GameObject.Find(true_num1).GetComponent<Button>()).interactable = false;
-			Sprite sprite4 = GameObject.Find(true_num2).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/clean");
-			((Selectable)GameObject.Find(true_num2).GetComponent<Button>()).interactable = false;
-			((Graphic)GameObject.Find(true_num1).GetComponent<Image>()).color = new Color(255f, 255f, 255f, 255f);
-			((Graphic)GameObject.Find(true_num2).GetComponent<Image>()).color = new Color(255f, 255f, 255f, 255f);
+			GameObject.Find(true_num1).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/clean");
+			GameObject.Find(true_num1).GetComponent<Button>().interactable = false;
+			GameObject.Find(true_num2).GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/clean");
+			GameObject.Find(true_num2).GetComponent<Button>().interactable = false;
+			GameObject.Find(true_num1).GetComponent<Image>().color = new Color(255f, 255f, 255f, 255f);
+			GameObject.Find(true_num2).GetComponent<Image>().color = new Color(255f, 255f, 255f, 255f);
 			// The round is won only when every card has been matched; progress past 6 wraps to 0
 			// and moves on to the next cycle.
 			if (pairs_total == distrib)
@@ -579,11 +565,11 @@ public class asana : MonoBehaviour
 				{
 					// The reward grows 30% per cycle: with cycle 2 and an increment of 0.2 that is
 					// 0.2 * 1.6 = 0.32 karma.
-					Global.KARMA_VAL -= GetLevInc() * ((float)cycle * 0.3f + 1f);
+					Global.KARMA_VAL -= GetLevInc() * (cycle * 0.3f + 1f);
 				}
 				else
 				{
-					Global.KARMA_VAL += GetLevInc() * ((float)cycle * 0.3f + 1f);
+					Global.KARMA_VAL += GetLevInc() * (cycle * 0.3f + 1f);
 				}
 				btn.ParticleSpirit();
 				SmoothRes();
@@ -597,10 +583,9 @@ public class asana : MonoBehaviour
 					{
 						Firebase.Analytics.FirebaseAnalytics.LogEvent("ASANA_CYCLE", "ASANA_CYCLE", cycle);
 					}
-					GameObject[] array3 = GameObject.FindGameObjectsWithTag("progress");
-					foreach (GameObject val2 in array3)
+					foreach (GameObject mark in GameObject.FindGameObjectsWithTag("progress"))
 					{
-						((Behaviour)val2.GetComponent<Image>()).enabled = false;
+						mark.GetComponent<Image>().enabled = false;
 					}
 				}
 				else
@@ -632,16 +617,14 @@ public class asana : MonoBehaviour
 
 	private void ChangeCardAfterRemember()
 	{
-		int num = 0;
-		GameObject[] source = GameObject.FindGameObjectsWithTag("asana_img");
-		GameObject[] array = source.OrderBy((GameObject go) => go.name).ToArray();
-		GameObject[] array2 = array;
-		foreach (GameObject val in array2)
+		int hidden = 0;
+		GameObject[] cards = GameObject.FindGameObjectsWithTag("asana_img").OrderBy(go => go.name).ToArray();
+		foreach (GameObject card in cards)
 		{
-			if (num < distrib)
+			if (hidden < distrib)
 			{
-				Sprite sprite = val.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
-				num++;
+				card.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
+				hidden++;
 			}
 		}
 	}
@@ -682,8 +665,8 @@ public class asana : MonoBehaviour
 
 	public void SmoothCardRotate()
 	{
-		((Graphic)GameObject.Find(true_num1).GetComponent<Image>()).color = new Color(255f, 255f, 255f, 1f - Mathf.Lerp(0f, 1f, 1f - (wait_time_true - Time.time) / 2f));
-		((Graphic)GameObject.Find(true_num2).GetComponent<Image>()).color = new Color(255f, 255f, 255f, 1f - Mathf.Lerp(0f, 1f, 1f - (wait_time_true - Time.time) / 2f));
+		GameObject.Find(true_num1).GetComponent<Image>().color = new Color(255f, 255f, 255f, 1f - Mathf.Lerp(0f, 1f, 1f - (wait_time_true - Time.time) / 2f));
+		GameObject.Find(true_num2).GetComponent<Image>().color = new Color(255f, 255f, 255f, 1f - Mathf.Lerp(0f, 1f, 1f - (wait_time_true - Time.time) / 2f));
 	}
 
 	private void SmoothRes()
@@ -695,20 +678,12 @@ public class asana : MonoBehaviour
 		{
 		case 1:
 		case 2:
-		{
-			GameObject gameObject2 = GameObject.Find("p" + progress);
-			((Behaviour)gameObject2.GetComponent<Image>()).enabled = true;
+			GameObject.Find("p" + progress).GetComponent<Image>().enabled = true;
 			break;
-		}
 		default:
-		{
-			int num = progress - 3;
-			GameObject gameObject = GameObject.Find("p" + (num + progress));
-			((Behaviour)gameObject.GetComponent<Image>()).enabled = true;
-			gameObject = GameObject.Find("p" + (num + progress + 1));
-			((Behaviour)gameObject.GetComponent<Image>()).enabled = true;
+			GameObject.Find("p" + (2 * progress - 3)).GetComponent<Image>().enabled = true;
+			GameObject.Find("p" + (2 * progress - 2)).GetComponent<Image>().enabled = true;
 			break;
-		}
 		}
 	}
 
