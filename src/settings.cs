@@ -11,8 +11,7 @@ public class settings : MonoBehaviour
     {
         languageManager = FindObjectOfType(typeof(LanguageManager)) as LanguageManager;
         ReloadLng();
-        var context = GameObject.Find("Dropdown").GetComponent<TMP_Dropdown>();
-        context.value = Global.LANGUAGE-1;
+        GameObject.Find("Dropdown").GetComponent<TMP_Dropdown>().value = Global.LANGUAGE-1;
         set_btn();
     }
 
@@ -20,23 +19,19 @@ public class settings : MonoBehaviour
     {
         if (Global.SOUND == 0)
         {
-            var context = GameObject.Find("btn_sound").GetComponent<Image>();
-            context.sprite = Resources.Load<Sprite>("settings/sound_on");
+            GameObject.Find("btn_sound").GetComponent<Image>().sprite = Resources.Load<Sprite>("settings/sound_on");
         }
         else
         {
-            var context = GameObject.Find("btn_sound").GetComponent<Image>();
-            context.sprite = Resources.Load<Sprite>("settings/sound_off");
+            GameObject.Find("btn_sound").GetComponent<Image>().sprite = Resources.Load<Sprite>("settings/sound_off");
         }
         if (Global.ads == 0)
         {
-            var context = GameObject.Find("btn_ads").GetComponent<Image>();
-            context.sprite = Resources.Load<Sprite>("settings/ads_on");
+            GameObject.Find("btn_ads").GetComponent<Image>().sprite = Resources.Load<Sprite>("settings/ads_on");
         }
         else
         {
-            var context = GameObject.Find("btn_ads").GetComponent<Image>();
-            context.sprite = Resources.Load<Sprite>("settings/ads_off");
+            GameObject.Find("btn_ads").GetComponent<Image>().sprite = Resources.Load<Sprite>("settings/ads_off");
         }
     }
 
@@ -45,8 +40,7 @@ public class settings : MonoBehaviour
         int i = 0;
         foreach (GameObject go in GameObject.FindGameObjectsWithTag("main_txt").OrderBy(go => go.name).ToArray())
         {
-            var context = go.GetComponent<TextMeshPro>();
-            context.text = languageManager.Texts.Words[Global.LANGUAGE, 8, 10+i];
+            go.GetComponent<TextMeshPro>().text = languageManager.Texts.Words[Global.LANGUAGE, 8, 10+i];
             i++;
         }
     }
@@ -56,15 +50,13 @@ public class settings : MonoBehaviour
         if (Global.SOUND == 0)
         {
             Global.SOUND = 1;
-            var context = GameObject.Find("btn_sound").GetComponent<Image>();
-            context.sprite = Resources.Load<Sprite>("settings/sound_off");
+            GameObject.Find("btn_sound").GetComponent<Image>().sprite = Resources.Load<Sprite>("settings/sound_off");
         }
         else
         {
             GameObject.Find("click").GetComponent<AudioSource>().Play();
             Global.SOUND = 0;
-            var context = GameObject.Find("btn_sound").GetComponent<Image>();
-            context.sprite = Resources.Load<Sprite>("settings/sound_on");
+            GameObject.Find("btn_sound").GetComponent<Image>().sprite = Resources.Load<Sprite>("settings/sound_on");
         }
     }
 
@@ -83,8 +75,7 @@ public class settings : MonoBehaviour
         {
             GameObject.Find("click").GetComponent<AudioSource>().Play();
         }
-        var context = GameObject.Find("Dropdown").GetComponent<TMP_Dropdown>();
-        Global.LANGUAGE = context.value+1;
+        Global.LANGUAGE = GameObject.Find("Dropdown").GetComponent<TMP_Dropdown>().value+1;
         Global.KARMA = languageManager.Texts.Words[Global.LANGUAGE, 6, 8 + Global.KARMA_VAL_INT];
         if (Global.Firebase == 1)
         {
