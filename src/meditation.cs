@@ -91,10 +91,10 @@ public class meditation : MonoBehaviour
             lives_num = 6;
         }
         lives = lives_num;
-        GameObject[] block = GameObject.FindGameObjectsWithTag("lives").OrderBy(go => go.name).ToArray();
-        foreach (GameObject line in block)
+        GameObject[] hearts = GameObject.FindGameObjectsWithTag("lives").OrderBy(go => go.name).ToArray();
+        foreach (GameObject heart in hearts)
         {
-            line.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/heart");
+            heart.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/heart");
         }
         // cnt_rules starts at 0 and is only raised here, so on this Start the rules panel always
         // shows and the round waits for btnAsnStart.
@@ -164,19 +164,19 @@ public class meditation : MonoBehaviour
     public void Reset()
     {
         lives = lives_num;
-        GameObject[] block = GameObject.FindGameObjectsWithTag("lives").OrderBy(go => go.name).ToArray();
-        foreach (GameObject line in block)
+        GameObject[] hearts = GameObject.FindGameObjectsWithTag("lives").OrderBy(go => go.name).ToArray();
+        foreach (GameObject heart in hearts)
         {
-            line.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/heart");
+            heart.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/heart");
         }
-        foreach (GameObject fld in GameObject.FindGameObjectsWithTag("progress"))
+        foreach (GameObject mark in GameObject.FindGameObjectsWithTag("progress"))
         {
-            fld.GetComponent<Image>().enabled = false;
+            mark.GetComponent<Image>().enabled = false;
         }
         progress = 0;
         cycle = 0;
         pairs_total = 0;
-        time_remember = settings[0, 0, 1];
+        time_remember = settings[cycle, progress, 1];
         distrib = settings[cycle, progress, 0];
     }
 
@@ -191,20 +191,20 @@ public class meditation : MonoBehaviour
         wrong_rot = new bool[distrib];
         wait_time_wrong_ch = new float[distrib];
 
-        int p1 = 0;
-        GameObject[] block1 = GameObject.FindGameObjectsWithTag("asana_img").OrderBy(go => go.name).ToArray();
-        foreach (GameObject line in block1)
+        int dealt = 0;
+        GameObject[] cards = GameObject.FindGameObjectsWithTag("asana_img").OrderBy(go => go.name).ToArray();
+        foreach (GameObject card in cards)
         {
-            if (p1 < distrib)
+            if (dealt < distrib)
             {
-                line.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
-                line.GetComponent<Button>().interactable = true;
-                p1++;
+                card.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
+                card.GetComponent<Button>().interactable = true;
+                dealt++;
             }
             else
             {
-                line.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/clean");
-                line.GetComponent<Button>().interactable = false;
+                card.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/clean");
+                card.GetComponent<Button>().interactable = false;
             }
         }
         pairs = new int[distrib];
@@ -233,7 +233,7 @@ public class meditation : MonoBehaviour
             }
             imgsrc[r2] = 1;
 
-            block1[r1].GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/om");
+            cards[r1].GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/om");
 
             img_num[r1] = r2;
         }
@@ -271,14 +271,14 @@ public class meditation : MonoBehaviour
             if (rotate == false)
             {
                 rotate = true;
-                int p1 = 0;
-                GameObject[] block1 = GameObject.FindGameObjectsWithTag("asana_img").OrderBy(go => go.name).ToArray();
-                foreach (GameObject line in block1)
+                int hidden = 0;
+                GameObject[] cards = GameObject.FindGameObjectsWithTag("asana_img").OrderBy(go => go.name).ToArray();
+                foreach (GameObject card in cards)
                 {
-                    if (p1 < distrib)
+                    if (hidden < distrib)
                     {
-                        line.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
-                        p1++;
+                        card.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
+                        hidden++;
                     }
                 }
             }
@@ -382,14 +382,14 @@ public class meditation : MonoBehaviour
             {
                 GameObject.Find("one_life_minus").GetComponent<AudioSource>().Play();
             }
-            GameObject[] block1 = GameObject.FindGameObjectsWithTag("lives").OrderBy(go => go.name).ToArray();
+            GameObject[] hearts = GameObject.FindGameObjectsWithTag("lives").OrderBy(go => go.name).ToArray();
             // Hearts are sorted by name and the heart at index lives is cleared, so the hearts
             // disappear from the last one backwards. Losing the final life resets the game and
             // closes the window 1 s later.
             if (lives > 1) {
                 lives--;
 
-                block1[lives].GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/clean");
+                hearts[lives].GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/clean");
 
             } else {
                 Reset();
@@ -519,22 +519,21 @@ public class meditation : MonoBehaviour
                     }
                 }
 
-                GameObject prog_fld = img_time;
 
                         if (cur_time > Time.time)
                         {
-                            GameObject.Find("AsanaTime").GetComponent<UnityEngine.UI.Text>().text = (int)(cur_time - Time.time) + "";
-                            if (prog_fld.activeSelf == false)
+                            GameObject.Find("AsanaTime").GetComponent<Text>().text = (int)(cur_time - Time.time) + "";
+                            if (img_time.activeSelf == false)
                             {
-                                prog_fld.SetActive(true);
+                                img_time.SetActive(true);
                             }
                             // The bar shrinks from 0.93 to 0.055 of the width. t2 goes from 1 down
                             // to 0 as the countdown runs out.
                             float t2 = (cur_time - Time.time) / time_remember;
-                            prog_fld.GetComponent<RectTransform>().anchorMax = new Vector2(Mathf.Lerp(0.055f, 0.93f, t2), prog_fld.GetComponent<RectTransform>().anchorMax.y);
-                            prog_fld.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, 0);
-                            prog_fld.GetComponent<RectTransform>().offsetMin = new Vector2(0, 0);
-                            prog_fld.GetComponent<RectTransform>().offsetMax = new Vector2(0, 0);
+                            img_time.GetComponent<RectTransform>().anchorMax = new Vector2(Mathf.Lerp(0.055f, 0.93f, t2), img_time.GetComponent<RectTransform>().anchorMax.y);
+                            img_time.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, 0);
+                            img_time.GetComponent<RectTransform>().offsetMin = new Vector2(0, 0);
+                            img_time.GetComponent<RectTransform>().offsetMax = new Vector2(0, 0);
 
 
                     if (progress == 0 && cycle == 0)
@@ -551,12 +550,12 @@ public class meditation : MonoBehaviour
                         }
                         else
                         {
-                            if (prog_fld.activeSelf == true)
+                            if (img_time.activeSelf == true)
                             {
-                                prog_fld.SetActive(false);
+                                img_time.SetActive(false);
                             }
                             // After the countdown the label counts seconds up since it ended.
-                            GameObject.Find("AsanaTime").GetComponent<UnityEngine.UI.Text>().text = (int)(Time.time - cur_time) + "";
+                            GameObject.Find("AsanaTime").GetComponent<Text>().text = (int)(Time.time - cur_time) + "";
                         }
                         // Marks are hidden only once per round, and only if no tap has hidden them
                         // already.
@@ -573,14 +572,14 @@ public class meditation : MonoBehaviour
                                 cardchangetimeafter = Time.time + 0.2f;
                                 needchangecardafter = true;
 
-                        int p1 = 0;
-                        GameObject[] block1 = GameObject.FindGameObjectsWithTag("asana_img").OrderBy(go => go.name).ToArray();
-                        foreach (GameObject line in block1)
+                        int turned = 0;
+                        GameObject[] cards = GameObject.FindGameObjectsWithTag("asana_img").OrderBy(go => go.name).ToArray();
+                        foreach (GameObject card in cards)
                         {
-                            if (p1 < distrib)
+                            if (turned < distrib)
                             {
-                                line.GetComponent<Animator>().Play("Pressed");
-                                p1++;
+                                card.GetComponent<Animator>().Play("Pressed");
+                                turned++;
                             }
                         }
                     }
@@ -634,9 +633,9 @@ public class meditation : MonoBehaviour
                                         Firebase.Analytics.FirebaseAnalytics.LogEvent("MEDITATION_CYCLE", "MEDITATION_CYCLE", cycle);
                                     }
                                     msg.isMsgShow[16] = true;
-                                    foreach (GameObject fld in GameObject.FindGameObjectsWithTag("progress"))
+                                    foreach (GameObject mark in GameObject.FindGameObjectsWithTag("progress"))
                                     {
-                                        fld.GetComponent<Image>().enabled = false;
+                                        mark.GetComponent<Image>().enabled = false;
                                     }
                                 }
                                 else
@@ -668,14 +667,14 @@ public class meditation : MonoBehaviour
     }
 
     private void ChangeCardAfterRemember() {
-        int p1 = 0;
-        GameObject[] block1 = GameObject.FindGameObjectsWithTag("asana_img").OrderBy(go => go.name).ToArray();
-        foreach (GameObject line in block1)
+        int hidden = 0;
+        GameObject[] cards = GameObject.FindGameObjectsWithTag("asana_img").OrderBy(go => go.name).ToArray();
+        foreach (GameObject card in cards)
         {
-            if (p1 < distrib)
+            if (hidden < distrib)
             {
-                line.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
-                p1++;
+                card.GetComponent<Image>().sprite = Resources.Load<Sprite>("asana/blank");
+                hidden++;
             }
         }
     }
@@ -689,15 +688,11 @@ public class meditation : MonoBehaviour
         switch (progress) {
             case 1:
             case 2:
-                GameObject prog_fld = GameObject.Find("p" + progress);
-                prog_fld.GetComponent<UnityEngine.UI.Image>().enabled = true;
+                GameObject.Find("p" + progress).GetComponent<Image>().enabled = true;
                 break;
             default:
-                int m1 = progress - 3;
-                prog_fld = GameObject.Find("p" + (m1 + progress));
-                prog_fld.GetComponent<UnityEngine.UI.Image>().enabled = true;
-                prog_fld = GameObject.Find("p" + (m1 + progress+1));
-                prog_fld.GetComponent<UnityEngine.UI.Image>().enabled = true;
+                GameObject.Find("p" + (2 * progress - 3)).GetComponent<Image>().enabled = true;
+                GameObject.Find("p" + (2 * progress - 2)).GetComponent<Image>().enabled = true;
                 break;
         }
     }
